@@ -1,9 +1,8 @@
 /*
- * Feeds a hand-built postfix token list to the calculator's expression evaluator through the
- * reflection accessor and checks how it handles malformed input. Each test writes the evaluator's
- * static token list and the arithmetic class's static error text directly, then calls the
- * parameterless RunEstimate, so the outcome depends only on that shared static state. Both tests
- * use the same tokens: one expects a null result, the other an ArgumentOutOfRangeException.
+ * Checks the calculator's expression evaluator through the reflection accessor. RunEstimateTest
+ * writes the evaluator's static token list and the arithmetic class's static error text directly,
+ * then calls the parameterless RunEstimate on malformed tokens, so the outcome depends only on that
+ * shared static state. The other tests compute whole expressions through Estimate.
  */
 namespace BaseCalculator.Test {
     using System;
@@ -60,23 +59,70 @@ namespace BaseCalculator.Test {
             Assert.AreEqual(expected, actual, "BaseCalculator.AnalaizerClass.RunEstimate did not return the expected value.");
         }
         
+        private static string Estimate(string expression) {
+            BaseCalculator_AnalaizerClassAccessor.expression = expression;
+            return BaseCalculator_AnalaizerClassAccessor.Estimate();
+        }
+
         /// <summary>
-        ///Тест для метода RunEstimate
-        ///</summary>
+        /// Precedence, brackets, the sign change, remainder, integer quotient and left-to-right order.
+        /// </summary>
         [TestMethod()]
         [DeploymentItem("BaseCalculator.exe")]
-        [ExpectedException(typeof(ArgumentOutOfRangeException), "Была обработана неверная синтаксическая конструкция")]
-        public void RunEstimateTest1() {
-            // This is the same setup as above, but the test passes only if RunEstimate throws
-            // ArgumentOutOfRangeException; otherwise the attribute's message is reported.
-            BaseCalculator_CalcClassAccessor._lastError = "";
-            BaseCalculator_AnalaizerClassAccessor.opz = new System.Collections.ArrayList();
-            BaseCalculator_AnalaizerClassAccessor.opz.Add("2");
-            BaseCalculator_AnalaizerClassAccessor.opz.Add("2");
-            BaseCalculator_AnalaizerClassAccessor.opz.Add("+");
-            BaseCalculator_AnalaizerClassAccessor.opz.Add("+");
-            string actual;
-            actual = BaseCalculator_AnalaizerClassAccessor.RunEstimate();
+        public void EstimateTest() {
+            Assert.AreEqual("-22", Estimate("-(2+3)*4 + 7%3 - 7/2"));
+            Assert.AreEqual("3", Estimate("8 - 2 - 3"));
+            Assert.AreEqual("-6", Estimate("2*-3"));
+        }
+
+        [TestMethod()]
+        [DeploymentItem("BaseCalculator.exe")]
+        public void EstimateBracketErrorTest() {
+            Assert.AreEqual("Error: a bracket without its pair at position 1", Estimate("(1+2"));
+            Assert.AreEqual("Error: a bracket without its pair at position 4", Estimate("1+2)"));
+        }
+
+        [TestMethod()]
+        [DeploymentItem("BaseCalculator.exe")]
+        public void EstimateUnknownCharacterTest() {
+            Assert.AreEqual("Error: an unknown character at position 2", Estimate("2#3"));
+        }
+
+        /// <summary>
+        /// CalcClass's error text is the answer, and the next expression starts without it.
+        /// </summary>
+        [TestMethod()]
+        [DeploymentItem("BaseCalculator.exe")]
+        public void EstimateCalcErrorTest() {
+            Assert.AreEqual("Error: the result is out of the integer range", Estimate("2147483647+1"));
+            Assert.AreEqual("Error: division by zero", Estimate("5/0"));
+            Assert.AreEqual("2", Estimate("1+1"));
+        }
+
+        [TestMethod()]
+        [DeploymentItem("BaseCalculator.exe")]
+        public void EstimateSyntaxErrorTest() {
+            Assert.AreEqual("Error: syntax error", Estimate("2+"));
+            Assert.AreEqual("Error: syntax error", Estimate("2 3"));
+            Assert.AreEqual("Error: syntax error", Estimate(""));
+        }
+
+        [TestMethod()]
+        [DeploymentItem("BaseCalculator.exe")]
+        public void ShowMessageTest() {
+            System.IO.TextWriter error = Console.Error;
+            System.IO.StringWriter written = new System.IO.StringWriter();
+            try {
+                Console.SetError(written);
+                Estimate("2+");
+                Assert.AreEqual("", written.ToString());
+                BaseCalculator_AnalaizerClassAccessor.ShowMessage = true;
+                Estimate("2+");
+                Assert.AreEqual("Error: syntax error" + Environment.NewLine, written.ToString());
+            } finally {
+                BaseCalculator_AnalaizerClassAccessor.ShowMessage = false;
+                Console.SetError(error);
+            }
         }
     }
 }

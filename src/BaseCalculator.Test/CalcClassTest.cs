@@ -4,6 +4,7 @@
  * whose sum does not fit in a long.
  */
 namespace BaseCalculator.Test {
+    using System;
     using System.Diagnostics.CodeAnalysis;
     using BaseCalculator;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
@@ -63,6 +64,62 @@ namespace BaseCalculator.Test {
             int actual;
             actual = BaseCalculator_CalcClassAccessor.Add(a, b);
             Assert.AreEqual(expected, actual, "BaseCalculator.CalcClass.Add did not return the expected value.");
+        }
+
+        /// <summary>
+        /// A result beyond the int range that still fits a long gives 0 and the range error.
+        /// </summary>
+        [TestMethod()]
+        [DeploymentItem("BaseCalculator.exe")]
+        public void OutOfIntRangeTest() {
+            BaseCalculator_CalcClassAccessor._lastError = "";
+            Assert.AreEqual(0, BaseCalculator_CalcClassAccessor.Mult(100000, 100000));
+            Assert.AreEqual("Error: the result is out of the integer range", BaseCalculator_CalcClassAccessor.lastError);
+        }
+
+        [TestMethod()]
+        [DeploymentItem("BaseCalculator.exe")]
+        public void DivisionByZeroTest() {
+            BaseCalculator_CalcClassAccessor._lastError = "";
+            Assert.AreEqual(0, BaseCalculator_CalcClassAccessor.Div(7, 0));
+            Assert.AreEqual("Error: division by zero", BaseCalculator_CalcClassAccessor.lastError);
+            BaseCalculator_CalcClassAccessor._lastError = "";
+            Assert.AreEqual(0, BaseCalculator_CalcClassAccessor.Mod(7, 0));
+            Assert.AreEqual("Error: division by zero", BaseCalculator_CalcClassAccessor.lastError);
+        }
+
+        [TestMethod()]
+        [DeploymentItem("BaseCalculator.exe")]
+        public void FunctionsTest() {
+            Assert.AreEqual(Math.PI, BaseCalculator_CalcClassAccessor.Pi);
+            Assert.AreEqual(Math.E, BaseCalculator_CalcClassAccessor.E);
+            Assert.AreEqual(Math.Sin(0.5), BaseCalculator_CalcClassAccessor.Sinus(0.5));
+            Assert.AreEqual(Math.Cos(0.5), BaseCalculator_CalcClassAccessor.Cosinus(0.5));
+            Assert.AreEqual(Math.Tan(0.5), BaseCalculator_CalcClassAccessor.Thangens(0.5));
+            Assert.AreEqual(1 / Math.Tan(0.5), BaseCalculator_CalcClassAccessor.Cothangens(0.5));
+            Assert.AreEqual(Math.Exp(0.5), BaseCalculator_CalcClassAccessor.Exp(0.5));
+            Assert.AreEqual(8.0, BaseCalculator_CalcClassAccessor.Power(2, 3));
+            Assert.AreEqual(27.0, BaseCalculator_CalcClassAccessor.Cube(3));
+            Assert.AreEqual(9.0, BaseCalculator_CalcClassAccessor.Square(3));
+            Assert.AreEqual(2.0, BaseCalculator_CalcClassAccessor.Lg(100));
+            Assert.AreEqual(Math.Log(0.5), BaseCalculator_CalcClassAccessor.Ln(0.5));
+            Assert.AreEqual(0.25, BaseCalculator_CalcClassAccessor.Reciprocal(4));
+            Assert.AreEqual(5, BaseCalculator_CalcClassAccessor.ABS(-5));
+        }
+
+        /// <summary>
+        /// 20! is the last factorial that fits a long; 21! and a negative n give 0 and an error.
+        /// </summary>
+        [TestMethod()]
+        [DeploymentItem("BaseCalculator.exe")]
+        public void FactorTest() {
+            Assert.AreEqual(2432902008176640000, BaseCalculator_CalcClassAccessor.Factor(20));
+            BaseCalculator_CalcClassAccessor._lastError = "";
+            Assert.AreEqual(0L, BaseCalculator_CalcClassAccessor.Factor(21));
+            Assert.AreNotEqual("", BaseCalculator_CalcClassAccessor.lastError);
+            BaseCalculator_CalcClassAccessor._lastError = "";
+            Assert.AreEqual(0L, BaseCalculator_CalcClassAccessor.Factor(-1));
+            Assert.AreNotEqual("", BaseCalculator_CalcClassAccessor.lastError);
         }
     }
 }
