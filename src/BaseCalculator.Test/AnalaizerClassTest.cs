@@ -19,7 +19,7 @@ namespace BaseCalculator.Test {
     public class AnalaizerClassTest {
         
         /// <summary>
-        /// MSTest sets this through the TestContext property before each test; neither test reads
+        /// MSTest sets this through the TestContext property before each test; no test reads
         /// it.
         /// </summary>
         private TestContext testContextInstance;
