@@ -1,8 +1,9 @@
 /*
- * Checks the calculator's expression evaluator through the reflection accessor. RunEstimateTest
- * writes the evaluator's static token list and the arithmetic class's static error text directly,
- * then calls the parameterless RunEstimate on malformed tokens, so the outcome depends only on that
- * shared static state. The other tests compute whole expressions through Estimate.
+ * Checks the calculator's expression evaluator through the reflection accessor. The two RunEstimate
+ * tests write the evaluator's static token list and the arithmetic class's static error text
+ * directly, then call the parameterless RunEstimate on the same malformed tokens, so the outcome
+ * depends only on that shared static state; both expect a null result. The other tests compute
+ * whole expressions through Estimate.
  */
 namespace BaseCalculator.Test {
     using System;
@@ -57,6 +58,25 @@ namespace BaseCalculator.Test {
             string actual;
             actual = BaseCalculator_AnalaizerClassAccessor.RunEstimate();
             Assert.AreEqual(expected, actual, "BaseCalculator.AnalaizerClass.RunEstimate did not return the expected value.");
+        }
+        
+        /// <summary>
+        ///Тест для метода RunEstimate
+        ///</summary>
+        [TestMethod()]
+        [DeploymentItem("BaseCalculator.exe")]
+        public void RunEstimateTest1() {
+            // This is the same setup as above: RunEstimate returns null rather than throwing, and
+            // Estimate reports that null as a syntax error.
+            BaseCalculator_CalcClassAccessor._lastError = "";
+            BaseCalculator_AnalaizerClassAccessor.opz = new System.Collections.ArrayList();
+            BaseCalculator_AnalaizerClassAccessor.opz.Add("2");
+            BaseCalculator_AnalaizerClassAccessor.opz.Add("2");
+            BaseCalculator_AnalaizerClassAccessor.opz.Add("+");
+            BaseCalculator_AnalaizerClassAccessor.opz.Add("+");
+            string actual;
+            actual = BaseCalculator_AnalaizerClassAccessor.RunEstimate();
+            Assert.IsNull(actual, "Была обработана неверная синтаксическая конструкция");
         }
         
         private static string Estimate(string expression) {
