@@ -68,10 +68,18 @@ namespace BaseCalculator {
             return string.Join(" ", tokens.ToArray());
         }
 
+        /// <summary>
+        /// Puts the expression's tokens into opz in reverse Polish order, or returns null when Format
+        /// finds an unknown character.
+        /// </summary>
         public static ArrayList CreateStack() {
+            string formatted = Format();
+            if (formatted == null) {
+                return null;
+            }
             opz = new ArrayList();
             Stack<string> stack = new Stack<string>();
-            foreach (string token in Format().Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)) {
+            foreach (string token in formatted.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)) {
                 if (token == "(" || token == Negate) {
                     stack.Push(token);
                 } else if (token == ")") {
@@ -134,10 +142,9 @@ namespace BaseCalculator {
             if (!CheckCurrency()) {
                 return Message("Error: a bracket without its pair at position " + erposition);
             }
-            if (Format() == null) {
+            if (CreateStack() == null) {
                 return Message("Error: an unknown character at position " + erposition);
             }
-            CreateStack();
             string result = RunEstimate();
             if (result != null) {
                 return result;
