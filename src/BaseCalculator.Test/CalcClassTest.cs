@@ -1,7 +1,8 @@
 /*
- * Checks the calculator's integer Add through the reflection accessor, which passes two long
- * values and casts the result to int. One test covers an ordinary sum, and the other covers a pair
- * whose sum does not fit in a long.
+ * Checks the calculator's arithmetic through the reflection accessor. For Add, which the accessor
+ * passes two long values and casts the result to int, one test covers an ordinary sum, and the other
+ * covers a pair whose sum does not fit in a long. The other tests cover the range and division
+ * errors, the functions and constants, and Factor.
  */
 namespace BaseCalculator.Test {
     using System;
